@@ -11,71 +11,71 @@ namespace Obsalin
 {
     public class AppSession
     {
-        private string mw;
-        private string mx;
-        private string my;
-        private string mz;
-        private string na;
-        private int nb;
-        private bool nc;
-        private bool nd;
-        private int ne;
-        private int nf;
-        private bool ng;
-        private bool nh;
-        private AppSettings ni;
-        private List<LeadTarget> nj;
-        private List<Lead> nk;
-        private List<Log> nl;
-        private List<string> nm;
-        private List<string> nn;
-        private int no;
-        private int np;
-        private int nq;
-        private DateTime nr;
-        public string Code { get => mw; set => mw = value; }
+        private string code;
+        private string name;
+        private string lastProcess;
+        private string searchKeyword;
+        private string category;
+        private int targetLimit;
+        private bool isDebug;
+        private bool isLoadImage;
+        private int page;
+        private int scrollKe;
+        private bool isProcessing;
+        private bool isStopScroll;
+        private AppSettings cfg;
+        private List<LeadTarget> targets;
+        private List<Lead> results;
+        private List<Log> logs;
+        private List<string> listIds;
+        private List<string> listIdsStr;
+        private int jmlInsert;
+        private int jmlUpdate;
+        private int jmlIgnored;
+        private DateTime lastUpdate;
+        public string Code { get => code; set => code = value; }
 
-        public string Name { get => mx; set => mx = value; }
+        public string Name { get => name; set => name = value; }
 
-        public string LastProcess { get => my; set => my = value; }
+        public string LastProcess { get => lastProcess; set => lastProcess = value; }
 
-        public string SearchKeyword { get => mz; set => mz = value; }
+        public string SearchKeyword { get => searchKeyword; set => searchKeyword = value; }
 
-        public string Category { get => na; set => na = value; }
+        public string Category { get => category; set => category = value; }
 
-        public int TargetLimit { get => nb; set => nb = value; }
+        public int TargetLimit { get => targetLimit; set => targetLimit = value; }
 
-        public bool IsDebug { get => nc; set => nc = value; }
+        public bool IsDebug { get => isDebug; set => isDebug = value; }
 
-        public bool IsLoadImage { get => nd; set => nd = value; }
+        public bool IsLoadImage { get => isLoadImage; set => isLoadImage = value; }
 
-        public int Page { get => ne; set => ne = value; }
+        public int Page { get => page; set => page = value; }
 
-        public int ScrollKe { get => nf; set => nf = value; }
+        public int ScrollKe { get => scrollKe; set => scrollKe = value; }
 
-        public bool IsProcessing { get => ng; set => ng = value; }
+        public bool IsProcessing { get => isProcessing; set => isProcessing = value; }
 
-        public bool IsStopScroll { get => nh; set => nh = value; }
+        public bool IsStopScroll { get => isStopScroll; set => isStopScroll = value; }
 
-        public AppSettings Cfg { get => ni; set => ni = value; }
+        public AppSettings Cfg { get => cfg; set => cfg = value; }
 
-        public List<LeadTarget> Targets { get => nj; set => nj = value; }
+        public List<LeadTarget> Targets { get => targets; set => targets = value; }
 
-        public List<Lead> Results { get => nk; set => nk = value; }
+        public List<Lead> Results { get => results; set => results = value; }
 
-        public List<Log> Logs { get => nl; set => nl = value; }
+        public List<Log> Logs { get => logs; set => logs = value; }
 
-        public List<string> ListIds { get => nm; set => nm = value; }
+        public List<string> ListIds { get => listIds; set => listIds = value; }
 
-        public List<string> ListIdsStr { get => nn; set => nn = value; }
+        public List<string> ListIdsStr { get => listIdsStr; set => listIdsStr = value; }
 
-        public int JmlInsert { get => no; set => no = value; }
+        public int JmlInsert { get => jmlInsert; set => jmlInsert = value; }
 
-        public int JmlUpdate { get => np; set => np = value; }
+        public int JmlUpdate { get => jmlUpdate; set => jmlUpdate = value; }
 
-        public int JmlIgnored { get => nq; set => nq = value; }
+        public int JmlIgnored { get => jmlIgnored; set => jmlIgnored = value; }
 
-        public DateTime LastUpdate { get => nr; set => nr = value; }
+        public DateTime LastUpdate { get => lastUpdate; set => lastUpdate = value; }
 
         /// <summary>
         /// No list is left null, so callers can add to Targets, Results, Logs and both id lists
