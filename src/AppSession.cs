@@ -90,13 +90,11 @@ namespace Obsalin
             Category = "";
             TargetLimit = 10;
             IsDebug = false;
-            // This constant condition is always false, so image loading starts off.
-            IsLoadImage = (0<0)?true:false;
+            IsLoadImage = false;
             Page = 1;
             ScrollKe = 1;
-            // 0 shifted left by one is still 0, never 1, so IsProcessing starts false.
-            IsProcessing = (0<<0x01)==1?true:false;
-            IsStopScroll = 0x00!=0;
+            IsProcessing = false;
+            IsStopScroll = false;
             Cfg = cfg;
             Targets = new List<LeadTarget>();
             Results = new List<Lead>();
