@@ -5,9 +5,9 @@ namespace Obsalin
 {
     public class AutodilerMeUser
     {
-        private AutodilerMeUserData ns;
+        private AutodilerMeUserData userData;
 
-        public AutodilerMeUserData data { get => ns; set => ns = value; }
+        public AutodilerMeUserData data { get => userData; set => userData = value; }
 
         public AutodilerMeUser()
         {
