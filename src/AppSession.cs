@@ -6,7 +6,6 @@
  */
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 namespace Obsalin
 {
     public class AppSession

@@ -6,7 +6,6 @@
  * flag combination pass through exactly as assigned.
  */
 using System.Diagnostics;
-using System.Diagnostics.Tracing;
 
 namespace Obsalin
 {
